@@ -1770,7 +1770,7 @@ namespace RGLocalization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error loading file : &apos;{0}&apos;. {0}Caused by : &apos;{1}&apos;.
+        ///   Looks up a localized string similar to Error loading file : &apos;{0}&apos;. Caused by : &apos;{1}&apos;.
         /// </summary>
         public static string sError_loading_file___0__Caused_by___1_ {
             get {

@@ -29,6 +29,8 @@ namespace RGLocalization.Tests
             var message = string.Format(Localize.sPlease_check_the_row__0___the_Word__1__was_used_before_, 3, "Ring");
             Assert.Contains("3", message);
             Assert.Contains("Ring", message);
+            Assert.Equal("Error loading file : 'ring.3dm'. Caused by : 'denied'",
+                string.Format(Localize.sError_loading_file___0__Caused_by___1_, "ring.3dm", "denied"));
         }
 
         [Fact]
